@@ -1,0 +1,19 @@
+namespace ObsaDex.Luma {
+/// <summary>
+/// Each value is read from the native library once, when the class is first used; if the library
+/// cannot be loaded, every field access throws TypeInitializationException.
+/// </summary>
+public class LumaSWIGWrapper {
+
+  public static readonly int AUTORAMP = LumaSWIGWrapperPINVOKE.AUTORAMP_get();
+  public static readonly int DEF_MP4_VIDEO_BITRATE = LumaSWIGWrapperPINVOKE.DEF_MP4_VIDEO_BITRATE_get();
+  public static readonly int DEF_MP4_VIDEO_MAX_BITRATE = LumaSWIGWrapperPINVOKE.DEF_MP4_VIDEO_MAX_BITRATE_get();
+  public static readonly int DEF_MP4_VIDEO_MIN_BITRATE = LumaSWIGWrapperPINVOKE.DEF_MP4_VIDEO_MIN_BITRATE_get();
+  public static readonly int DEF_MP4_VIDEO_QUALITY = LumaSWIGWrapperPINVOKE.DEF_MP4_VIDEO_QUALITY_get();
+  public static readonly int DEF_MP4_VIDEO_KEYFRAME_INTERVAL = LumaSWIGWrapperPINVOKE.DEF_MP4_VIDEO_KEYFRAME_INTERVAL_get();
+  public static readonly int DEF_MP4_VIDEO_MAX_B_FRAMES = LumaSWIGWrapperPINVOKE.DEF_MP4_VIDEO_MAX_B_FRAMES_get();
+  public static readonly int DEF_MP4_VIDEO_MAX_WIDTH = LumaSWIGWrapperPINVOKE.DEF_MP4_VIDEO_MAX_WIDTH_get();
+  public static readonly int DEF_MP4_VIDEO_MAX_HEIGHT = LumaSWIGWrapperPINVOKE.DEF_MP4_VIDEO_MAX_HEIGHT_get();
+}
+
+}
