@@ -123,8 +123,8 @@ public class InterpolatingDoubleParameter : IDisposable {
     return ret;
   }
 
-  public bool SetValueInRange(SWIGTYPE_p_CSTimeRange parameterRange, long parameterRampTime, double value, bool removeKeyframesWithSameValue) {
-    bool ret = LumaSWIGWrapperPINVOKE.InterpolatingDoubleParameter_SetValueInRange__SWIG_0(swigCPtr, SWIGTYPE_p_CSTimeRange.getCPtr(parameterRange), parameterRampTime, value, removeKeyframesWithSameValue);
+  public bool SetValueInRange(SWIGTYPE_p_CSMediaLib__CSTimeRange parameterRange, long parameterRampTime, double value, bool removeKeyframesWithSameValue) {
+    bool ret = LumaSWIGWrapperPINVOKE.InterpolatingDoubleParameter_SetValueInRange__SWIG_0(swigCPtr, SWIGTYPE_p_CSMediaLib__CSTimeRange.getCPtr(parameterRange), parameterRampTime, value, removeKeyframesWithSameValue);
     if (LumaSWIGWrapperPINVOKE.SWIGPendingException.Pending) throw LumaSWIGWrapperPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -133,8 +133,8 @@ public class InterpolatingDoubleParameter : IDisposable {
   /// Same as the overload above but without removeKeyframesWithSameValue, so the native side
   /// decides that flag.
   /// </summary>
-  public bool SetValueInRange(SWIGTYPE_p_CSTimeRange parameterRange, long parameterRampTime, double value) {
-    bool ret = LumaSWIGWrapperPINVOKE.InterpolatingDoubleParameter_SetValueInRange__SWIG_1(swigCPtr, SWIGTYPE_p_CSTimeRange.getCPtr(parameterRange), parameterRampTime, value);
+  public bool SetValueInRange(SWIGTYPE_p_CSMediaLib__CSTimeRange parameterRange, long parameterRampTime, double value) {
+    bool ret = LumaSWIGWrapperPINVOKE.InterpolatingDoubleParameter_SetValueInRange__SWIG_1(swigCPtr, SWIGTYPE_p_CSMediaLib__CSTimeRange.getCPtr(parameterRange), parameterRampTime, value);
     if (LumaSWIGWrapperPINVOKE.SWIGPendingException.Pending) throw LumaSWIGWrapperPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -258,6 +258,126 @@ namespace ObsaDex.Luma
         }
     }
 
+    public class SWIGTYPE_p_boost__shared_ptrT_InterpolatingParamT_double_t_const_t
+    {
+        private HandleRef swigCPtr;
+
+        internal SWIGTYPE_p_boost__shared_ptrT_InterpolatingParamT_double_t_const_t(IntPtr cPtr, bool futureUse)
+        {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        protected SWIGTYPE_p_boost__shared_ptrT_InterpolatingParamT_double_t_const_t()
+        {
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+
+        internal static HandleRef getCPtr(SWIGTYPE_p_boost__shared_ptrT_InterpolatingParamT_double_t_const_t obj)
+        {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
+    public class SWIGTYPE_p_boost__shared_ptrT_CSMediaLib__Parametric_const_t
+    {
+        private HandleRef swigCPtr;
+
+        internal SWIGTYPE_p_boost__shared_ptrT_CSMediaLib__Parametric_const_t(IntPtr cPtr, bool futureUse)
+        {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        protected SWIGTYPE_p_boost__shared_ptrT_CSMediaLib__Parametric_const_t()
+        {
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+
+        internal static HandleRef getCPtr(SWIGTYPE_p_boost__shared_ptrT_CSMediaLib__Parametric_const_t obj)
+        {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
+    public class SWIGTYPE_p_boost__shared_ptrT_CSMediaLib__CommandExecutor_t
+    {
+        private HandleRef swigCPtr;
+
+        internal SWIGTYPE_p_boost__shared_ptrT_CSMediaLib__CommandExecutor_t(IntPtr cPtr, bool futureUse)
+        {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        protected SWIGTYPE_p_boost__shared_ptrT_CSMediaLib__CommandExecutor_t()
+        {
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+
+        internal static HandleRef getCPtr(SWIGTYPE_p_boost__shared_ptrT_CSMediaLib__CommandExecutor_t obj)
+        {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
+    public class SWIGTYPE_p_std__vectorT_SimpleDoubleKeyframe_t
+    {
+        private HandleRef swigCPtr;
+
+        internal SWIGTYPE_p_std__vectorT_SimpleDoubleKeyframe_t(IntPtr cPtr, bool futureUse)
+        {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        protected SWIGTYPE_p_std__vectorT_SimpleDoubleKeyframe_t()
+        {
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+
+        internal static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_SimpleDoubleKeyframe_t obj)
+        {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
+    public class SWIGTYPE_p_SimpleDoubleKeyframe
+    {
+        private HandleRef swigCPtr;
+
+        internal SWIGTYPE_p_SimpleDoubleKeyframe(IntPtr cPtr, bool futureUse)
+        {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        protected SWIGTYPE_p_SimpleDoubleKeyframe()
+        {
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+
+        internal static HandleRef getCPtr(SWIGTYPE_p_SimpleDoubleKeyframe obj)
+        {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
+    public class SWIGTYPE_p_std__shared_ptrT_CSRenderLib__LocalizedResourceProvider_t
+    {
+        private HandleRef swigCPtr;
+
+        internal SWIGTYPE_p_std__shared_ptrT_CSRenderLib__LocalizedResourceProvider_t(IntPtr cPtr, bool futureUse)
+        {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
+        protected SWIGTYPE_p_std__shared_ptrT_CSRenderLib__LocalizedResourceProvider_t()
+        {
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+
+        internal static HandleRef getCPtr(SWIGTYPE_p_std__shared_ptrT_CSRenderLib__LocalizedResourceProvider_t obj)
+        {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
     public enum OutputSizeOptions
     {
         UseProjectDimensions,
