@@ -55,7 +55,7 @@ public class InterpolatingDoubleParameterTests
     {
         var parameter = new InterpolatingDoubleParameter();
         parameter.SetValueAtTime(0, 1);
-        Assert.True(parameter.SetValueInRange(Range(1000, 1000), LumaSWIGWrapper.AUTORAMP, 5));
+        Assert.True(parameter.SetValueInRange(Range(1000, 1000), LumaSWIGWrapper.AUTORAMP, 5, false));
         Assert.Equal(1, parameter.ValueAtTime(999));
         Assert.Equal(3, parameter.ValueAtTime(1050));
         Assert.Equal(5, parameter.ValueAtTime(1500));
@@ -65,7 +65,7 @@ public class InterpolatingDoubleParameterTests
         Assert.False(parameter.SetValueInRange(Range(0, 0), 10, 7));
         Assert.Throws<ArgumentNullException>(() => parameter.SetValueInRange(null, 10, 7));
 
-        Assert.True(parameter.SetValueInRange(Range(500, 2000), 10, 1, true));
+        Assert.True(parameter.SetValueInRange(Range(500, 2000), 10, 1));
         Assert.Equal(0, parameter.NumKeyframes());
         Assert.Equal(1, parameter.ValueAtTime(1500));
     }
