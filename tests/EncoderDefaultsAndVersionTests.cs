@@ -27,6 +27,5 @@ public class EncoderDefaultsAndVersionTests
         Assert.Equal(VersionConstants.CurrVersion, library.GetCustomAttribute<AssemblyFileVersionAttribute>().Version);
         Assert.Equal(VersionConstants.FullProductName, library.GetCustomAttribute<AssemblyProductAttribute>().Product);
         Assert.Equal(VersionConstants.FullCompanyName, library.GetCustomAttribute<AssemblyCompanyAttribute>().Company);
-        Assert.Equal(VersionConstants.CurrVersion, string.Join(".", VersionConstants.CurrMajor, VersionConstants.CurrMinor, VersionConstants.CurrMaint, VersionConstants.CurrBuildNum));
     }
 }

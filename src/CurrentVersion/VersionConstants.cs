@@ -13,14 +13,10 @@ namespace CurrentVersion
         public const string CurrBuildNum = "26479";
         public const string PrereleaseSuffix = "";
 
-        /// <summary>
-        /// Kept by hand equal to CurrMajor.CurrMinor.CurrMaint.CurrBuildNum ("100", "0", "13407",
-        /// "26479"), so change those parts together.
-        /// </summary>
-        public const string CurrVersion = "100.0.13407.26479";
-        public const string CurrVersionNoBuild = "100.0.13407";
-        public const string CurrVersionNumber = "100.0";
-        public const string CurrVersionNumberPrerelease = "100.0.13407.26479";
+        public const string CurrVersion = CurrMajor + "." + CurrMinor + "." + CurrMaint + "." + CurrBuildNum;
+        public const string CurrVersionNoBuild = CurrMajor + "." + CurrMinor + "." + CurrMaint;
+        public const string CurrVersionNumber = CurrMajor + "." + CurrMinor;
+        public const string CurrVersionNumberPrerelease = CurrVersion;
 
         public const string ProductName = "Camtasia";
         public const string CompanyName = "ObsaDex";
@@ -28,8 +24,8 @@ namespace CurrentVersion
         public const string FullProductName = "ObsaDex Camtasia";
         public const string FullCompanyName = "ObsaDex Corporation";
 
-        public const string ProductNameWithUIMajorVersion = "Camtasia 2020";
-        public const string FullProductNameWithUIMajorVersion = "ObsaDex Camtasia 2020";
+        public const string ProductNameWithUIMajorVersion = ProductName + " " + UICurrentMajor;
+        public const string FullProductNameWithUIMajorVersion = FullProductName + " " + UICurrentMajor;
 
         /// <summary>
         /// Parses CurrVersion on every read and returns a new Version each time. A string that is
